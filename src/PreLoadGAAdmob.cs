@@ -9,7 +9,6 @@ public class PreLoadGAAdmob : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		ADMOB = this.GetComponent<Admob>();
 		GAV4.StartSession();
 	}
 	
@@ -18,6 +17,7 @@ public class PreLoadGAAdmob : MonoBehaviour {
 	/// it can start a second analytics session.
 	/// </summary>
 	void Awake() {
+        ADMOB = this.GetComponent<Admob>();
         if (INSTANCE == null)
         {
             DontDestroyOnLoad(this.gameObject);
@@ -29,9 +29,6 @@ public class PreLoadGAAdmob : MonoBehaviour {
         }
     }
 
-    /// <summary>
-    /// Returns null if called before Start assigns the component.
-    /// </summary>
     public Admob getAdmob()
     {
         Debug.Log("Banner = " + ADMOB.bannerId);
